@@ -1,0 +1,11 @@
+using HealthyPlusCore.Interface;
+
+namespace ClinicModel.ClinicSection
+{
+    public class ClinicBankViewModel : ICodeInterface
+    {
+        public int? ClinicBankId { get; set; }
+        public int? Code { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using HealthyPlusCore.Enums.Table;
+
+namespace ClinicModel.MarketingCampaignSection
+{
+    public class MarketingCampaignLogViewModel
+    {
+        public int MarketingCampaignLogId { get; set; }
+        public MarketingCampaignLogActionEnum Action { get; set; }
+        public string? Notes { get; set; }
+        public DateTime CreatedDate { get; set; }
+        public string? CreatedName { get; set; }
+    }
+}

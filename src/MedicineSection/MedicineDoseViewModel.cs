@@ -1,0 +1,14 @@
+using HealthyPlusCore.Interface;
+using HealthyPlusModel.MedicineSection;
+
+namespace ClinicModel.MedicineSection;
+
+/// <summary>
+/// Medicine dose lookup; Dose is free text.
+/// </summary>
+public class MedicineDoseViewModel : ICodeInterface
+{
+    public int? MedicineDoseId { get; set; }
+    public int? Code { get; set; }
+    public string Dose { get; set; }
+}

@@ -1,0 +1,26 @@
+using System;
+using HealthyPlusCore.Interface;
+
+namespace ClinicModel.OperationRecordSection;
+
+/// <summary>
+/// Refund of one receipt, recorded through the patient money transaction and the clinic locker.
+/// </summary>
+public class ReturnedOperationRecordReceiptViewModel : ICodeInterface
+{
+    public int? ReturnedOperationRecordReceiptId { get; set; }
+    public int? Code { get; set; }
+    public int OperationRecordReceiptId { get; set; }
+    public int OperationRecordId { get; set; }
+    public int PatientMoneyTransactionId { get; set; }
+    public int ClinicLockerId { get; set; }
+    public int ClinicBranchId { get; set; }
+    public int? ClinicMoneyTransactionId { get; set; }
+    public DateTime TransactionDate { get; set; }
+    /// <summary>
+    /// Amount returned, as a float.
+    /// </summary>
+    public float Money { get; set; }
+    public string Notes { get; set; }
+    public string OperationName { get; set; }
+}

@@ -1,0 +1,34 @@
+using HealthyPlusCore.Interface;
+using System;
+
+namespace ClinicModel.StockTransactionSection.Invoice
+{
+    /// <summary>
+    /// One drug line on a purchase invoice.
+    /// </summary>
+    public class PurchaseInvoiceItemViewModel 
+    {
+        public int? PurchaseInvoiceItemId { get; set; }
+        public int? Code { get; set; }
+
+        public int DrugId { get; set; }
+        public int DrugUnitId { get; set; }
+
+        public float Count { get; set; }
+        public float ItemPrice { get; set; }
+        
+        /// <summary>
+        /// ItemDiscount is the amount; ItemDiscountPercentage is the rate, and IsPercentage says
+        /// which one was entered.
+        /// </summary>
+        public float ItemDiscount { get; set; }
+        public float ItemDiscountPercentage { get; set; }
+        
+        public bool IsPercentage { get; set; }
+        public string Notes { get; set; }
+        /// <summary>
+        /// Expiry of the batch bought; null when none.
+        /// </summary>
+        public DateTime? ExpirationDate { get; set; }
+    }
+}

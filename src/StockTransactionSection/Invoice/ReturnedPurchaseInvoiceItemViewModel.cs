@@ -1,0 +1,14 @@
+namespace ClinicModel.StockTransactionSection.Invoice;
+
+public class ReturnedPurchaseInvoiceItemViewModel
+{
+    public int? ReturnedPurchaseInvoiceItemId { get; set; }
+    public int? Code { get; set; }
+    public int PurchaseInvoiceItemId { get; set; }
+    /// <summary>
+    /// Count and ItemPrice are float, so any total built from them carries float rounding.
+    /// </summary>
+    public float Count { get; set; }
+    public float ItemPrice { get; set; }
+    public string? Notes { get; set; }
+}

@@ -1,0 +1,16 @@
+using HealthyPlusCore.Interface;
+
+namespace ClinicModel.StockTransactionSection.Sales
+{
+    /// <summary>
+    /// An extra priced consumable charged on a sales bill.
+    /// </summary>
+    public class SalesBillConsumableViewModel : ICodeInterface
+    {
+        public int? SalesBillConsumableId { get; set; }
+        public int? Code { get; set; }
+        public int SalesBillId { get; set; }
+        public string Title { get; set; }
+        public float Price { get; set; }
+    }
+}

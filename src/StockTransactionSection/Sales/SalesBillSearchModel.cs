@@ -1,0 +1,24 @@
+using HealthyPlusCore.Models;
+using System;
+using System.Collections.Generic;
+
+namespace ClinicModel.StockTransactionSection.Sales
+{
+    /// <summary>
+    /// Filter for sales bills; null fields and empty lists are not applied.
+    /// </summary>
+    public class SalesBillSearchModel : SearchModel
+    {
+        public string Notes { get; set; }
+        public int? PatientId { get; set; }
+        public int? DoctorId { get; set; }
+        public List<int> ClinicStockList { get; set; }
+        public int? Code { get; set; }
+
+        /// <summary>
+        /// Release date range; either end may be left open.
+        /// </summary>
+        public DateTime? ReleaseDateFrom { get; set; }
+        public DateTime? ReleaseDateTo { get; set; }
+    }
+}
