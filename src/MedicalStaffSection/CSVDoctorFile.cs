@@ -1,4 +1,3 @@
-using HealthyPlusModel.MedicalStaffSection;
 
 namespace ClinicModel.MedicalStaffSection;
 

@@ -1,5 +1,4 @@
 using HealthyPlusCore.Interface;
-using HealthyPlusModel.MedicineSection;
 
 namespace ClinicModel.MedicineSection;
 

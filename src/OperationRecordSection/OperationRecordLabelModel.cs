@@ -1,4 +1,3 @@
-using HealthyPlusModel.OperationRecordSection;
 
 namespace ClinicModel.OperationRecordSection;
 

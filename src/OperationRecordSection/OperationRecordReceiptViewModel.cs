@@ -1,4 +1,3 @@
-using HealthyPlusModel.OperationRecordSection;
 using System;
 
 namespace ClinicModel.OperationRecordSection;

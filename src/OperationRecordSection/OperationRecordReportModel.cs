@@ -1,4 +1,3 @@
-using HealthyPlusModel.OperationRecordSection;
 using System;
 using System.Collections.Generic;
 
@@ -31,5 +30,5 @@ public class OperationRecordReportModel
     /// <summary>
     /// The list starts empty, so a record without receipts reports no payments rather than null.
     /// </summary>
-    public List<OperationRecordReceipt> OperationRecordReceiptList { get; set; } = new List<OperationRecordReceipt>();
+    public List<OperationRecordReceiptViewModel> OperationRecordReceiptList { get; set; } = new List<OperationRecordReceiptViewModel>();
 }

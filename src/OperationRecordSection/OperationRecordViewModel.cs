@@ -1,6 +1,5 @@
 using HealthyPlusCore.Enums.Table;
 using HealthyPlusCore.Interface;
-using HealthyPlusModel.OperationRecordSection;
 using System;
 using System.Collections.Generic;
 

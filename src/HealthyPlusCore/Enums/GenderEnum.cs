@@ -1,0 +1,9 @@
+namespace HealthyPlusCore.Enums
+{
+    /// <summary>
+    /// A patient's gender.
+    /// </summary>
+    public enum GenderEnum
+    {
+    }
+}

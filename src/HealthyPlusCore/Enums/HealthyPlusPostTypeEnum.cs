@@ -1,0 +1,9 @@
+namespace HealthyPlusCore.Enums
+{
+    /// <summary>
+    /// Channel a message is posted through.
+    /// </summary>
+    public enum HealthyPlusPostTypeEnum
+    {
+    }
+}

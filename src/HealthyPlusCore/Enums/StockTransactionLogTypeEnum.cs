@@ -1,0 +1,9 @@
+namespace HealthyPlusCore.Enums
+{
+    /// <summary>
+    /// Kind of stock movement behind a log row.
+    /// </summary>
+    public enum StockTransactionLogTypeEnum
+    {
+    }
+}

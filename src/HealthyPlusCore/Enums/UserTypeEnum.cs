@@ -1,0 +1,9 @@
+namespace HealthyPlusCore.Enums
+{
+    /// <summary>
+    /// Kind of user that created or last changed a record.
+    /// </summary>
+    public enum UserTypeEnum
+    {
+    }
+}
