@@ -37,8 +37,10 @@ public class ModelTests
 
     [Theory]
     [InlineData(250f, 0f, true)]
+    [InlineData(0f, 250f, true)]
     [InlineData(250f, 100f, false)]
     [InlineData(0f, 0f, false)]
+    [InlineData(-250f, 0f, false)]
     public void LockerTransactionMovesEitherInOrOut(float inAmount, float outAmount, bool valid)
     {
         var transaction = new ClinicMoneyTransactionViewModel { In = inAmount, Out = outAmount };
