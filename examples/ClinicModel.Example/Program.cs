@@ -19,7 +19,22 @@ if (modelType is null)
 }
 
 var web = new JsonSerializerOptions(JsonSerializerDefaults.Web);
-var model = JsonSerializer.Deserialize(File.ReadAllText(args[1]), modelType, web)!;
+object model;
+try
+{
+    model = JsonSerializer.Deserialize(File.ReadAllText(args[1]), modelType, web)!;
+}
+catch (IOException error)
+{
+    Console.Error.WriteLine(error.Message);
+    return 2;
+}
+catch (JsonException error)
+{
+    // A body that does not bind is a bad request, as a validation error is.
+    Console.WriteLine(error.Message);
+    return 1;
+}
 
 var errors = new List<ValidationResult>();
 if (!Validator.TryValidateObject(model, new ValidationContext(model), errors, validateAllProperties: true))
